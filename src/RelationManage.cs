@@ -1,0 +1,286 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using MiveMex.Pub.Forms;
+using MiveMex.SuperPass.Client;
+using MiveMex.SuperPass.Piats.Entity.Message.Relation;
+using ImageDialog = MiveMex.SuperPass.UIModule.Frame.ImageDialog;
+using MiveMex.SuperPass.UIModule.Frame;
+using MiveMex.SuperPass.Piats.Entity.Message;
+using MiveMex.SuperPass.Piats.BizProxy;
+using System.Runtime.CompilerServices;
+using MiveMex.SuperPass.Pub.CodeList;
+using MiveMex.SuperPass.Piats.Common;
+using System.Text.RegularExpressions;
+using System.Collections;
+using SysEntity = MiveMex.SuperPass.Entity.SysMgr;
+using MiveMex.SuperPass.BizProxy.SysMgr;
+
+namespace MiveMex.SuperPass.Piats.UI
+{
+    public class RelationManageUI : MiveMex.SuperPass.UIModule.Frame.BaseFrame
+    {
+        //窗口title前缀
+        private const string TITLEPREFIX = "关联关系";
+
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private TabPage tabPageQuery;
+        private TabPage tabPageEdit;
+        private TabPage tabPageDealState;
+        private TabPage tabPageUpLoad;
+        private TabControl tabControl1;
+        private TabPage tabPageSplit;
+        private bool initFlag = false;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void Dispose(bool disposing) {}
+
+        #region Windows 窗体设计器生成的代码
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器修改
+        /// 此方法的内容。
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitializeComponent() {}
+        #endregion
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public RelationManageUI() {}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e) {}
+
+        #region 页面加载查询处理
+        //加载页面
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void tabControlSelected() {}
+        #endregion
+
+        #region 窗体初始化
+        /// <summary>
+        /// 初始化窗体
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void Init() {}
+
+        /// <summary>
+        /// 初始化窗体
+        /// </summary>
+        /// <param name="Parameter"></param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void Init(object[] Parameter) {}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitControl() {}
+        #endregion
+    }		
+    #region END小类 RelationCheck
+
+    internal class RelationCheck
+    {
+        #region 数据库中的格式
+        /// <summary>
+        /// Accepts any run of word characters that ends in at least one digit. In .NET, \w also
+        /// matches Unicode letters and the underscore.
+        /// </summary>
+        public static readonly string REGEX_CODE = @"^\w*\d+$";
+        /// <summary>
+        /// Package spec is a ratio of digits, a semicolon, then a level of word characters, for
+        /// example "12;2".
+        /// </summary>
+        public static readonly string PKG_CODE = @"^\d+;\w+$";
+        /// <summary>
+        /// Same shape as PKG_CODE, with named groups for extraction. "12;2" yields ratio "12" and
+        /// level "2". The two patterns must change together, or a value that passes PKG_CODE may
+        /// not parse.
+        /// </summary>
+        public static readonly string PKG_CODE_GET = @"^(?<ratio>\d+);(?<level>\w+)$";
+
+        #endregion
+        /// <summary>
+        /// Built once and shared by every call. Matching on a shared Regex instance is thread-safe.
+        /// </summary>
+        private static Regex regex20 = new Regex(REGEX_CODE);
+        private static Regex regexPkg = new Regex(PKG_CODE);
+
+        private static Regex regexPkgParse = new Regex(PKG_CODE_GET); 
+
+
+        /// <summary>
+        /// 解析规格转成内箱包装量\单位
+        /// </summary>
+        /// <param name="count"></param>
+        /// <param name="unit"></param>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool ParseSpec(string spec,out string count,out string unit) 
+        {
+            // Both outputs are cleared first so every path leaves them assigned, even when the
+            // loop exits without setting them.
+            count = null;
+            unit = null;
+
+            // A spec with no '/' gives one segment, so the loop body never runs, unit stays null
+            // and count becomes "1". A null spec throws here.
+            string[] arr=spec.Split('/');
+            bool bUnit=false;
+            // Walks the segments from the end: the last segment becomes the unit, the one before
+            // it the count, and anything earlier, including the first segment, is never read. For
+            // "a/10/box", unit is "box" and count is "10". For "a/box", unit is "box" and count
+            // falls back to "1".
+            for (int i=arr.Length-1;i>0;i--) 
+            {
+                if (!bUnit)
+                {
+                    unit=arr[i];
+                    bUnit=true;
+                    continue;
+                }
+                count=arr[i];
+                break;
+            }
+
+            // Defaults to a quantity of one when no count segment exists. The count is passed on
+            // as text and is not checked to be numeric.
+            if (count == null)
+            {
+                count = "1";
+            }
+
+            // Returns true for every spec that does not throw, so callers must inspect count and
+            // unit themselves.
+            return true;
+        }
+
+        /// <summary>
+        /// 校验文件格式
+        /// </summary>
+        /// <param name="doc"></param>
+        /// <param name="err"></param>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool FormatCheck3(Document doc, out string err) 
+        {
+            err = null;  
+            return true;
+        }
+
+        /// <summary>
+        /// 内箱、外箱、集中包装拉伸比
+        /// </summary>
+        /// <param name="ht"></param>
+        /// <param name="batch"></param>
+        /// <param name="resCodes"></param>
+        /// <param name="err"></param>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static bool CheckPkgRatio(Hashtable ht, string cascade, DocumentEventsEventRelationBatch batch,
+            productListProductSubTypeResProdCodes resCodes, out string err) { err = null; return true; }
+
+        /// <summary>
+        /// 构造耗材物理关系树，做合理性校验
+        /// </summary>
+        /// <param name="ht"></param>
+        /// <param name="batch"></param>
+        /// <param name="resCodes"></param>
+        /// <param name="err"></param>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static bool CheckPkg(Hashtable ht, string cascade, DocumentEventsEventRelationBatch batch,
+            productListProductSubTypeResProdCodes resCodes, out string err) { err = null; return true; }
+
+        /// <summary>
+        /// 检查19位码和商品编号
+        /// </summary>
+        /// <param name="ht"></param>
+        /// <param name="cascade"></param>
+        /// <param name="batch"></param>
+        /// <param name="resCodes"></param>
+        /// <param name="err"></param>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static bool CheckCode(Hashtable ht, string cascade, DocumentEventsEventRelationBatch batch,
+            productListProductSubTypeResProdCodes resCodes, out string err) { err = null; return true; }
+
+    }
+
+    #region END CodeStruct
+
+    /// <summary>
+    /// One node in the code nesting tree, holding a code, its parent and its children.
+    /// </summary>
+    internal class CodeStruct
+    {
+        /// <summary>
+        /// 编码
+        /// </summary>
+        public string Code;
+
+        /// <summary>
+        /// 上级编码：空表示根节点
+        /// </summary>
+        public string ParentCode;
+
+        /// <summary>
+        /// 子项编码
+        /// </summary>
+        public List<CodeStruct> SubCodes;
+
+        /// <summary>
+        /// 子项的部件数量
+        /// </summary>
+        public int SubCodeCount;
+
+        public string PkgLevel;
+        public string flag;
+    }
+
+    #endregion
+
+    public class PiatsCodeOperatorResult : System.Windows.Forms.Form
+    {
+        private System.ComponentModel.IContainer components;
+        private SpTextBox txtResult;
+        private Label label44;
+        private SpButton btnClose;
+        private string _result;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void Dispose(bool disposing) {}
+
+        #region Windows 窗体设计器生成的代码
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器修改
+        /// 此方法的内容。
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitializeComponent() {}
+        #endregion
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PiatsCodeOperatorResult() {}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void btnClose_Click(object sender, EventArgs e) {}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void PiatsCodeOperatorResult_Load(object sender, EventArgs e) {}
+
+        public string Result
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return null; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {}
+        }
+    }
+
+    #endregion 
+}
