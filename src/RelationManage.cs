@@ -5,17 +5,12 @@ using System.Windows.Forms;
 using MiveMex.Pub.Forms;
 using MiveMex.SuperPass.Client;
 using MiveMex.SuperPass.Piats.Entity.Message.Relation;
-using ImageDialog = MiveMex.SuperPass.UIModule.Frame.ImageDialog;
 using MiveMex.SuperPass.UIModule.Frame;
 using MiveMex.SuperPass.Piats.Entity.Message;
-using MiveMex.SuperPass.Piats.BizProxy;
 using System.Runtime.CompilerServices;
-using MiveMex.SuperPass.Pub.CodeList;
 using MiveMex.SuperPass.Piats.Common;
 using System.Text.RegularExpressions;
 using System.Collections;
-using SysEntity = MiveMex.SuperPass.Entity.SysMgr;
-using MiveMex.SuperPass.BizProxy.SysMgr;
 
 namespace MiveMex.SuperPass.Piats.UI
 {
@@ -40,7 +35,14 @@ namespace MiveMex.SuperPass.Piats.UI
         /// 清理所有正在使用的资源。
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool disposing) {}
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         #region Windows 窗体设计器生成的代码
         /// <summary>
@@ -48,19 +50,79 @@ namespace MiveMex.SuperPass.Piats.UI
         /// 此方法的内容。
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitializeComponent() {}
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tabControl1 = new TabControl();
+            this.tabPageEdit = new TabPage();
+            this.tabPageDealState = new TabPage();
+            this.tabPageUpLoad = new TabPage();
+            this.tabControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPageEdit);
+            this.tabControl1.Controls.Add(this.tabPageDealState);
+            this.tabControl1.Controls.Add(this.tabPageUpLoad);
+            this.tabControl1.Dock = DockStyle.Fill;
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndexChanged += new EventHandler(this.tabControl1_SelectedIndexChanged);
+            // 
+            // tabPageEdit
+            // 
+            this.tabPageEdit.Name = "tabPageEdit";
+            this.tabPageEdit.Text = "关联编辑";
+            // 
+            // tabPageDealState
+            // 
+            this.tabPageDealState.Name = "tabPageDealState";
+            this.tabPageDealState.Text = "关联处理情况";
+            // 
+            // tabPageUpLoad
+            // 
+            this.tabPageUpLoad.Name = "tabPageUpLoad";
+            this.tabPageUpLoad.Text = "赋码导入";
+            // 
+            // RelationManageUI
+            // 
+            this.ClientSize = new System.Drawing.Size(1000, 640);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "RelationManageUI";
+            this.Text = TITLEPREFIX;
+            this.tabControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
         #endregion
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public RelationManageUI() {}
+        public RelationManageUI()
+        {
+            InitializeComponent();
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e) {}
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (initFlag)
+            {
+                tabControlSelected();
+            }
+        }
 
         #region 页面加载查询处理
         //加载页面
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void tabControlSelected() {}
+        private void tabControlSelected()
+        {
+            //每个页面只在首次选中时初始化
+            TabPage page = tabControl1.SelectedTab;
+            if (page != null && page.Tag == null && page.Controls.Count > 0)
+            {
+                page.Tag = true;
+                ((BaseUserControl)page.Controls[0]).InitControl();
+            }
+        }
         #endregion
 
         #region 窗体初始化
@@ -68,17 +130,36 @@ namespace MiveMex.SuperPass.Piats.UI
         /// 初始化窗体
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void Init() {}
+        public override void Init()
+        {
+            InitControl();
+            initFlag = true;
+            tabControlSelected();
+        }
 
         /// <summary>
         /// 初始化窗体
         /// </summary>
         /// <param name="Parameter"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void Init(object[] Parameter) {}
+        public override void Init(object[] Parameter)
+        {
+            Init();
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitControl() {}
+        private void InitControl()
+        {
+            AddPage(tabPageEdit, new RelationEditUI());
+            AddPage(tabPageDealState, new RelationDealStateUI());
+            AddPage(tabPageUpLoad, new PiatsCodeOpenUI());
+        }
+
+        private void AddPage(TabPage page, BaseUserControl control)
+        {
+            control.Dock = DockStyle.Fill;
+            page.Controls.Add(control);
+        }
         #endregion
     }		
     #region END小类 RelationCheck
@@ -253,7 +334,14 @@ namespace MiveMex.SuperPass.Piats.UI
         private string _result;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool disposing) {}
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         #region Windows 窗体设计器生成的代码
         /// <summary>
@@ -261,24 +349,77 @@ namespace MiveMex.SuperPass.Piats.UI
         /// 此方法的内容。
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitializeComponent() {}
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.label44 = new Label();
+            this.txtResult = new SpTextBox();
+            this.btnClose = new SpButton();
+            this.SuspendLayout();
+            // 
+            // label44
+            // 
+            this.label44.AutoSize = true;
+            this.label44.Location = new System.Drawing.Point(12, 12);
+            this.label44.Name = "label44";
+            this.label44.Text = "操作结果：";
+            // 
+            // txtResult
+            // 
+            this.txtResult.Location = new System.Drawing.Point(12, 36);
+            this.txtResult.Multiline = true;
+            this.txtResult.Name = "txtResult";
+            this.txtResult.ReadOnly = true;
+            this.txtResult.ScrollBars = ScrollBars.Vertical;
+            this.txtResult.Size = new System.Drawing.Size(420, 200);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Location = new System.Drawing.Point(357, 246);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(75, 25);
+            this.btnClose.Text = "关闭";
+            this.btnClose.Click += new EventHandler(this.btnClose_Click);
+            // 
+            // PiatsCodeOperatorResult
+            // 
+            this.ClientSize = new System.Drawing.Size(444, 281);
+            this.Controls.Add(this.label44);
+            this.Controls.Add(this.txtResult);
+            this.Controls.Add(this.btnClose);
+            this.Name = "PiatsCodeOperatorResult";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "操作结果";
+            this.Load += new EventHandler(this.PiatsCodeOperatorResult_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
         #endregion
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public PiatsCodeOperatorResult() {}
+        public PiatsCodeOperatorResult()
+        {
+            InitializeComponent();
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnClose_Click(object sender, EventArgs e) {}
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void PiatsCodeOperatorResult_Load(object sender, EventArgs e) {}
+        private void PiatsCodeOperatorResult_Load(object sender, EventArgs e)
+        {
+            txtResult.Text = _result;
+        }
 
         public string Result
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _result; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set { _result = value; }
         }
     }
 
