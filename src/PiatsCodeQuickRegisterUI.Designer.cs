@@ -1,3 +1,8 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using MiveMex.SuperPass.Piats.Common;
+
 namespace MiveMex.SuperPass.Piats.UI
 {
     partial class PiatsCodeQuickRegisterUI
@@ -28,182 +33,119 @@ namespace MiveMex.SuperPass.Piats.UI
         /// </summary>
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.txtRegPkgSpec = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.txtMedProcuctNameCN = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.txtSpec = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.txtPackageMaterial = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.label5 = new System.Windows.Forms.Label();
-            this.txtPack = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.label6 = new System.Windows.Forms.Label();
-            this.txtDosage = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.label7 = new System.Windows.Forms.Label();
-            this.txtStartDate = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.label8 = new System.Windows.Forms.Label();
-            this.txtEndDate = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.label9 = new System.Windows.Forms.Label();
-            this.txtRegNo = new MiveMex.SuperPass.Piats.Common.SpTextBox();
-            this.btnQuickRegSure = new MiveMex.SuperPass.Piats.Common.SpButton();
-            this.btnQuickRegReset = new MiveMex.SuperPass.Piats.Common.SpButton();
-            this.btnReturn = new MiveMex.SuperPass.Piats.Common.SpButton();
+            this.label1 = new Label();
+            this.txtRegPkgSpec = new SpTextBox();
+            this.label2 = new Label();
+            this.txtMedProcuctNameCN = new SpTextBox();
+            this.label3 = new Label();
+            this.txtSpec = new SpTextBox();
+            this.label4 = new Label();
+            this.txtPackageMaterial = new SpTextBox();
+            this.label5 = new Label();
+            this.txtPack = new SpTextBox();
+            this.label6 = new Label();
+            this.txtDosage = new SpTextBox();
+            this.label7 = new Label();
+            this.txtStartDate = new SpTextBox();
+            this.label8 = new Label();
+            this.txtEndDate = new SpTextBox();
+            this.label9 = new Label();
+            this.txtRegNo = new SpTextBox();
+            this.btnQuickRegSure = new SpButton();
+            this.btnQuickRegReset = new SpButton();
+            this.btnReturn = new SpButton();
             this.SuspendLayout();
-            // 
-            // label1
-            // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 18);
+            this.label1.Location = new Point(12, 18);
             this.label1.Name = "label1";
             this.label1.Text = "注册包装规格";
-            // 
-            // txtRegPkgSpec
-            // 
             this.txtRegPkgSpec.ReadOnly = true;
-            this.txtRegPkgSpec.Location = new System.Drawing.Point(112, 15);
+            this.txtRegPkgSpec.Location = new Point(112, 15);
             this.txtRegPkgSpec.Name = "txtRegPkgSpec";
-            this.txtRegPkgSpec.Size = new System.Drawing.Size(180, 21);
-            // 
-            // label2
-            // 
+            this.txtRegPkgSpec.Size = new Size(180, 21);
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(312, 18);
+            this.label2.Location = new Point(312, 18);
             this.label2.Name = "label2";
             this.label2.Text = "产品名称";
-            // 
-            // txtMedProcuctNameCN
-            // 
             this.txtMedProcuctNameCN.ReadOnly = true;
-            this.txtMedProcuctNameCN.Location = new System.Drawing.Point(412, 15);
+            this.txtMedProcuctNameCN.Location = new Point(412, 15);
             this.txtMedProcuctNameCN.Name = "txtMedProcuctNameCN";
-            this.txtMedProcuctNameCN.Size = new System.Drawing.Size(180, 21);
-            // 
-            // label3
-            // 
+            this.txtMedProcuctNameCN.Size = new Size(180, 21);
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(12, 50);
+            this.label3.Location = new Point(12, 50);
             this.label3.Name = "label3";
             this.label3.Text = "规格";
-            // 
-            // txtSpec
-            // 
             this.txtSpec.ReadOnly = true;
-            this.txtSpec.Location = new System.Drawing.Point(112, 47);
+            this.txtSpec.Location = new Point(112, 47);
             this.txtSpec.Name = "txtSpec";
-            this.txtSpec.Size = new System.Drawing.Size(180, 21);
-            // 
-            // label4
-            // 
+            this.txtSpec.Size = new Size(180, 21);
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(312, 50);
+            this.label4.Location = new Point(312, 50);
             this.label4.Name = "label4";
             this.label4.Text = "包装材料";
-            // 
-            // txtPackageMaterial
-            // 
             this.txtPackageMaterial.ReadOnly = true;
-            this.txtPackageMaterial.Location = new System.Drawing.Point(412, 47);
+            this.txtPackageMaterial.Location = new Point(412, 47);
             this.txtPackageMaterial.Name = "txtPackageMaterial";
-            this.txtPackageMaterial.Size = new System.Drawing.Size(180, 21);
-            // 
-            // label5
-            // 
+            this.txtPackageMaterial.Size = new Size(180, 21);
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(12, 82);
+            this.label5.Location = new Point(12, 82);
             this.label5.Name = "label5";
             this.label5.Text = "包装";
-            // 
-            // txtPack
-            // 
             this.txtPack.ReadOnly = true;
-            this.txtPack.Location = new System.Drawing.Point(112, 79);
+            this.txtPack.Location = new Point(112, 79);
             this.txtPack.Name = "txtPack";
-            this.txtPack.Size = new System.Drawing.Size(180, 21);
-            // 
-            // label6
-            // 
+            this.txtPack.Size = new Size(180, 21);
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(312, 82);
+            this.label6.Location = new Point(312, 82);
             this.label6.Name = "label6";
             this.label6.Text = "剂型";
-            // 
-            // txtDosage
-            // 
             this.txtDosage.ReadOnly = true;
-            this.txtDosage.Location = new System.Drawing.Point(412, 79);
+            this.txtDosage.Location = new Point(412, 79);
             this.txtDosage.Name = "txtDosage";
-            this.txtDosage.Size = new System.Drawing.Size(180, 21);
-            // 
-            // label7
-            // 
+            this.txtDosage.Size = new Size(180, 21);
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(12, 114);
+            this.label7.Location = new Point(12, 114);
             this.label7.Name = "label7";
             this.label7.Text = "注册有效期开始";
-            // 
-            // txtStartDate
-            // 
-            this.txtStartDate.Location = new System.Drawing.Point(112, 111);
+            this.txtStartDate.Location = new Point(112, 111);
             this.txtStartDate.Name = "txtStartDate";
-            this.txtStartDate.Size = new System.Drawing.Size(180, 21);
-            // 
-            // label8
-            // 
+            this.txtStartDate.Size = new Size(180, 21);
             this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(312, 114);
+            this.label8.Location = new Point(312, 114);
             this.label8.Name = "label8";
             this.label8.Text = "注册有效期结束";
-            // 
-            // txtEndDate
-            // 
-            this.txtEndDate.Location = new System.Drawing.Point(412, 111);
+            this.txtEndDate.Location = new Point(412, 111);
             this.txtEndDate.Name = "txtEndDate";
-            this.txtEndDate.Size = new System.Drawing.Size(180, 21);
-            // 
-            // label9
-            // 
+            this.txtEndDate.Size = new Size(180, 21);
             this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(12, 146);
+            this.label9.Location = new Point(12, 146);
             this.label9.Name = "label9";
             this.label9.Text = "注册批件号";
-            // 
-            // txtRegNo
-            // 
-            this.txtRegNo.Location = new System.Drawing.Point(112, 143);
+            this.txtRegNo.Location = new Point(112, 143);
             this.txtRegNo.Name = "txtRegNo";
-            this.txtRegNo.Size = new System.Drawing.Size(180, 21);
-            // 
-            // btnQuickRegSure
-            // 
-            this.btnQuickRegSure.Location = new System.Drawing.Point(282, 180);
+            this.txtRegNo.Size = new Size(180, 21);
+            this.btnQuickRegSure.Location = new Point(282, 180);
             this.btnQuickRegSure.Name = "btnQuickRegSure";
-            this.btnQuickRegSure.Size = new System.Drawing.Size(75, 25);
+            this.btnQuickRegSure.Size = new Size(75, 25);
             this.btnQuickRegSure.Text = "确定";
-            this.btnQuickRegSure.Click += new System.EventHandler(this.btnQuickRegSure_Click);
-            // 
-            // btnQuickRegReset
-            // 
-            this.btnQuickRegReset.Location = new System.Drawing.Point(363, 180);
+            this.btnQuickRegSure.Click += new EventHandler(this.btnQuickRegSure_Click);
+            this.btnQuickRegReset.Location = new Point(363, 180);
             this.btnQuickRegReset.Name = "btnQuickRegReset";
-            this.btnQuickRegReset.Size = new System.Drawing.Size(75, 25);
+            this.btnQuickRegReset.Size = new Size(75, 25);
             this.btnQuickRegReset.Text = "重置";
-            this.btnQuickRegReset.Click += new System.EventHandler(this.btnQuickRegReset_Click);
-            // 
-            // btnReturn
-            // 
-            this.btnReturn.Location = new System.Drawing.Point(444, 180);
+            this.btnQuickRegReset.Click += new EventHandler(this.btnQuickRegReset_Click);
+            this.btnReturn.Location = new Point(444, 180);
             this.btnReturn.Name = "btnReturn";
-            this.btnReturn.Size = new System.Drawing.Size(75, 25);
+            this.btnReturn.Size = new Size(75, 25);
             this.btnReturn.Text = "返回";
-            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
+            this.btnReturn.Click += new EventHandler(this.btnReturn_Click);
             // 
             // PiatsCodeQuickRegisterUI
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 216);
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.AutoScaleDimensions = new SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(600, 216);
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "快速登记";
             this.Controls.Add(this.label1);
             this.Controls.Add(this.txtRegPkgSpec);
@@ -234,26 +176,26 @@ namespace MiveMex.SuperPass.Piats.UI
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtRegPkgSpec;
-        private System.Windows.Forms.Label label2;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtMedProcuctNameCN;
-        private System.Windows.Forms.Label label3;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtSpec;
-        private System.Windows.Forms.Label label4;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtPackageMaterial;
-        private System.Windows.Forms.Label label5;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtPack;
-        private System.Windows.Forms.Label label6;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtDosage;
-        private System.Windows.Forms.Label label7;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtStartDate;
-        private System.Windows.Forms.Label label8;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtEndDate;
-        private System.Windows.Forms.Label label9;
-        private MiveMex.SuperPass.Piats.Common.SpTextBox txtRegNo;
-        private MiveMex.SuperPass.Piats.Common.SpButton btnQuickRegSure;
-        private MiveMex.SuperPass.Piats.Common.SpButton btnQuickRegReset;
-        private MiveMex.SuperPass.Piats.Common.SpButton btnReturn;
+        private Label label1;
+        private SpTextBox txtRegPkgSpec;
+        private Label label2;
+        private SpTextBox txtMedProcuctNameCN;
+        private Label label3;
+        private SpTextBox txtSpec;
+        private Label label4;
+        private SpTextBox txtPackageMaterial;
+        private Label label5;
+        private SpTextBox txtPack;
+        private Label label6;
+        private SpTextBox txtDosage;
+        private Label label7;
+        private SpTextBox txtStartDate;
+        private Label label8;
+        private SpTextBox txtEndDate;
+        private Label label9;
+        private SpTextBox txtRegNo;
+        private SpButton btnQuickRegSure;
+        private SpButton btnQuickRegReset;
+        private SpButton btnReturn;
     }
 }

@@ -35,7 +35,7 @@ namespace MiveMex.SuperPass.Piats.Common
     }
 
     /// <summary>
-    /// 日期输入框：承载一个DateTimePicker，Text和Value转给它
+    /// 日期输入框：承载一个DateTimePicker，Text和Value转给它；Text按日期解析，不受显示格式限制
     /// </summary>
     public class SpDateTimePicker : UserControl
     {
@@ -56,7 +56,7 @@ namespace MiveMex.SuperPass.Piats.Common
         public override string Text
         {
             get { return picker.Text; }
-            set { picker.Text = value; }
+            set { picker.Value = DateTime.Parse(value); }
         }
 
         public DateTime Value
