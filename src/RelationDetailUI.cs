@@ -41,7 +41,8 @@ namespace MiveMex.SuperPass.Piats.UI
                 {
                     int colCount = dgvFileInfo.ColumnCount;
                     // One array is reused for every row, and CreateCells takes its values at call
-                    // time. The grid needs at least nine columns in this order.
+                    // time. The grid's nine columns hold the detail rows in this order; the
+                    // file-notice state is read from the notice in Tables[0].
                     object[] objArray = new object[colCount];
                     for (int i = 0; i < ds.Tables[1].Rows.Count; i++)
                     {
@@ -61,7 +62,7 @@ namespace MiveMex.SuperPass.Piats.UI
                     }
 
                     //如果文件通知状态为数据已下载，并且审批通知状态不为 0-新增；2-修改；4-数据不完整 则操作按钮不可见
-                    if (this.dgvFileInfo.Rows[0].Cells["FileNoticeState"].Value.ToString() == noticeConst.DOWNLOAD &&
+                    if (ds.Tables[0].Rows[0]["FileNoticeState"].ToString() == noticeConst.DOWNLOAD &&
                         ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.ZERO &&
                          ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.YES &&
                          ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.FOUR
