@@ -31,7 +31,10 @@ namespace MiveMex.SuperPass.Client
                 while (reader.Read())
                 {
                     object[] values = new object[reader.FieldCount];
-                    reader.GetValues(values);
+                    for (int i = 0; i < values.Length; i++)
+                    {
+                        values[i] = reader.GetValue(i);
+                    }
                     if (values.Any(value => Convert.ToString(value) != ""))
                     {
                         drugs.Rows.Add(values);
