@@ -62,6 +62,15 @@ public class RelationSearchTests
         }
     }
 
+    private static BaseUserControl SearchFiftyNineRows(Type type)
+    {
+        AddRegistrations();
+        BaseUserControl screen = Open(type);
+        UI.Find<ComboBox>(screen, "cmbStatus").Text = "全部状态";
+        Search(screen, "2026-11-01", UI.Day(0));
+        return screen;
+    }
+
     [Theory]
     [InlineData(typeof(RelationEditUI), "btnRelationEdit")]
     [InlineData(typeof(RelationDealStateUI), "btnDealRelation")]
@@ -117,10 +126,7 @@ public class RelationSearchTests
     [InlineData(typeof(RelationDealStateUI))]
     public void PagerGoesToTheRowsAfterTheFirstFiftyAndBack(Type type)
     {
-        AddRegistrations();
-        BaseUserControl screen = Open(type);
-        UI.Find<ComboBox>(screen, "cmbStatus").Text = "全部状态";
-        Search(screen, "2026-11-01", UI.Day(0));
+        BaseUserControl screen = SearchFiftyNineRows(type);
         Assert.Equal(50, Grid(screen).RowCount);
         Assert.False(UI.Find<Button>(screen, "btnPrev").Enabled);
         UI.Modals(() => UI.Click(screen, "btnNext"));
@@ -136,10 +142,7 @@ public class RelationSearchTests
     [InlineData(typeof(RelationDealStateUI))]
     public void DrugSearchFillsTheDrugNameResetsThePagerAndSearches(Type type)
     {
-        AddRegistrations();
-        BaseUserControl screen = Open(type);
-        UI.Find<ComboBox>(screen, "cmbStatus").Text = "全部状态";
-        Search(screen, "2026-11-01", UI.Day(0));
+        BaseUserControl screen = SearchFiftyNineRows(type);
         UI.Modals(() => UI.Click(screen, "btnNext"));
         UI.Find<TextBox>(screen, "txtPhyscName").Text = "阿莫西林";
         UI.Modals(() => UI.Click(screen, "btnQuery"));
