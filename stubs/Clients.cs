@@ -67,12 +67,13 @@ namespace MiveMex.SuperPass.Client
         {
             DataTable notices = SuperPassData.Table("FILE_NOTICE");
             DataTable details = SuperPassData.Table("FILE_NOTICE_DETAIL");
-            if (!Find(notices, "ActiveSeqNo", activeSeqNo).Any())
+            IEnumerable<DataRow> notice = Find(notices, "ActiveSeqNo", activeSeqNo);
+            if (!notice.Any())
             {
                 return null;
             }
             DataSet ds = new DataSet();
-            ds.Tables.Add(Select(notices, Find(notices, "ActiveSeqNo", activeSeqNo)));
+            ds.Tables.Add(Select(notices, notice));
             ds.Tables.Add(Select(details, Find(details, "ActiveSeqNo", activeSeqNo)));
             return ds;
         }
