@@ -42,7 +42,7 @@ public class RelationSearchTests
     }
 
     /// <summary>
-    /// 55 registrations dated yesterday, after the shipped ones in apply sequence order.
+    /// 55 registrations dated inside the shipped rows' window, after the shipped ones in apply sequence order.
     /// </summary>
     private static void AddRegistrations()
     {
@@ -55,7 +55,7 @@ public class RelationSearchTests
                 row[column] = "";
             }
             row["APPLY_SEQ_NO"] = "S" + i.ToString("D4");
-            row["REG_DATE"] = UI.Day(-1);
+            row["REG_DATE"] = "2026-12-08";
             row["STATUS"] = "已完成";
             row["MEDPRODUCTNAME_CL"] = "头孢";
             regs.Rows.Add(row);
@@ -67,7 +67,7 @@ public class RelationSearchTests
         AddRegistrations();
         BaseUserControl screen = Open(type);
         UI.Find<ComboBox>(screen, "cmbStatus").Text = "全部状态";
-        Search(screen, "2026-11-01", UI.Day(0));
+        Search(screen, "2026-11-01", "2026-12-10");
         return screen;
     }
 
@@ -236,7 +236,7 @@ public class RelationSearchTests
         Assert.Equal(180, StringUtils.DateDiff(DateTimeFormatUtils._DATE, "2026-06-13", "2026-12-10"));
         Assert.Equal(181, StringUtils.DateDiff(DateTimeFormatUtils._DATE, "2026-06-12", "2026-12-10"));
         AddRegistrations();
-        DataTable page = BizDrugClient.GetCodeRegInfo("2026-11-01", UI.Day(0), "", "全部状态", "", "头孢", "", "", "", "", "", 50, 50).Table;
+        DataTable page = BizDrugClient.GetCodeRegInfo("2026-11-01", "2026-12-10", "", "全部状态", "", "头孢", "", "", "", "", "", 50, 50).Table;
         Assert.Equal(new object[] { "S0050", "S0051", "S0052", "S0053", "S0054" }, page.Rows.Cast<DataRow>().Select(row => row["APPLY_SEQ_NO"]));
         Assert.All(page.Rows.Cast<DataRow>(), row => Assert.Equal(false, row["SelectFlag"]));
         PiatsCodeRegRecordDetailUI detail = new PiatsCodeRegRecordDetailUI();
