@@ -60,6 +60,7 @@ namespace MiveMex.SuperPass.Piats.UI
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100F));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
             this.tableLayoutPanel1.Dock = DockStyle.Fill;
+            this.tableLayoutPanel1.Size = new Size(860, 420);
             this.tableLayoutPanel1.RowCount = 6;
             this.tableLayoutPanel1.SetColumnSpan(this.txtProductName, 3);
             this.tableLayoutPanel1.SetColumnSpan(this.rtBxRemark, 3);

@@ -177,7 +177,7 @@ namespace MiveMex.SuperPass.Piats.UI
             this.dgvRelectionInfo.CellDoubleClick += new DataGridViewCellEventHandler(this.dgvRelectionInfo_CellDoubleClick);
             this.dgvRelectionInfo.DataError += new DataGridViewDataErrorEventHandler(this.dgvRelectionInfo_DataError);
             this.dgvRelectionInfo.CellPainting += new DataGridViewCellPaintingEventHandler(this.dgvRelectionInfo_CellPainting);
-            this.pagerControl1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            this.pagerControl1.Dock = DockStyle.Bottom;
             this.pagerControl1.Visible = false;
             this.pagerControl1.Location = new Point(12, 558);
             this.pagerControl1.Name = "pagerControl1";

@@ -72,16 +72,19 @@ namespace MiveMex.SuperPass.Piats.UI
             // tabPageEdit
             // 
             this.tabPageEdit.Name = "tabPageEdit";
+            this.tabPageEdit.Size = new System.Drawing.Size(992, 614);
             this.tabPageEdit.Text = "关联编辑";
             // 
             // tabPageDealState
             // 
             this.tabPageDealState.Name = "tabPageDealState";
+            this.tabPageDealState.Size = new System.Drawing.Size(992, 614);
             this.tabPageDealState.Text = "关联处理情况";
             // 
             // tabPageUpLoad
             // 
             this.tabPageUpLoad.Name = "tabPageUpLoad";
+            this.tabPageUpLoad.Size = new System.Drawing.Size(992, 614);
             this.tabPageUpLoad.Text = "赋码导入";
             // 
             // RelationManageUI

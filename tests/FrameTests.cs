@@ -1,5 +1,8 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MiveMex.Pub.Forms;
+using MiveMex.SuperPass.Piats.Common;
 using MiveMex.SuperPass.Piats.UI;
 using Xunit;
 
@@ -29,6 +32,12 @@ public class FrameTests
             DataGridView grid = UI.Find<DataGridView>(page, "dgvRelectionInfo");
             Assert.Equal(11, grid.Columns.Count);
             Assert.Equal("SelectFlag", grid.Columns[0].Name);
+            tabs.SelectedTab = page;
+            UI.Find<SpDateTimePicker>(page, "dtBeginDate").Text = "2026-11-01";
+            UI.Find<SpDateTimePicker>(page, "dtEndDate").Text = "2026-12-10";
+            UI.Modals(() => UI.Click(page, "btnSearchPress"));
+            Rectangle inside = page.Controls[0].ClientRectangle;
+            Assert.True(inside.Contains(grid.Bounds) && inside.Contains(UI.Find<PagerControl>(page, "pagerControl1").Bounds));
         }
         Assert.Equal(3, UI.Find<ComboBox>(tabs.TabPages[2], "drpdwndtHospName").Items.Count);
         frame.Close();

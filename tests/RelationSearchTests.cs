@@ -201,12 +201,14 @@ public class RelationSearchTests
         Search(screen, "2026-11-01", "2026-12-10");
         string[] shown = null;
         bool goodWordVisible = true;
+        int[] widths = null;
         UI.Modals(() => UI.Raise(Grid(screen), "OnCellDoubleClick", new DataGridViewCellEventArgs(2, 0)), form =>
         {
             Control head = UI.Find<Control>(form, "PackRelationHead");
             shown = new[] { "txtProductName", "txtValidBeg", "txtValidEnd", "rtBxRemark" }.Select(name => UI.Find<Control>(form, name).Text)
                 .Concat(head.Controls.Cast<Control>().Where(label => label.Name.StartsWith("lbl") && label.Name != "lblGoodWord").Select(label => label.Text)).ToArray();
             goodWordVisible = UI.Find<Label>(head, "lblGoodWord").Visible;
+            widths = new[] { "txtValidBeg", "txtValidEnd", "btnReturn" }.Select(name => UI.Find<Control>(form, name).Width).ToArray();
             UI.Click(form, "btnReturn");
         });
         Assert.Equal(new[] { "阿莫西林胶囊", "2026-01-01", "2030-12-31", "首批登记" }, shown.Take(4));
@@ -214,6 +216,7 @@ public class RelationSearchTests
         Assert.DoesNotContain("", shown);
         Assert.Contains("国药准字H20260001", shown);
         Assert.False(goodWordVisible);
+        Assert.All(widths, width => Assert.True(width > 50));
     }
 
     [Theory]
