@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MiveMex.Pub.Forms;
-using MiveMex.SuperPass.Piats.Common;
 using MiveMex.SuperPass.Piats.UI;
 using Xunit;
 
@@ -33,9 +32,7 @@ public class FrameTests
             Assert.Equal(11, grid.Columns.Count);
             Assert.Equal("SelectFlag", grid.Columns[0].Name);
             tabs.SelectedTab = page;
-            UI.Find<SpDateTimePicker>(page, "dtBeginDate").Text = "2026-11-01";
-            UI.Find<SpDateTimePicker>(page, "dtEndDate").Text = "2026-12-10";
-            UI.Modals(() => UI.Click(page, "btnSearchPress"));
+            RelationSearchTests.Search(page, "2026-11-01", "2026-12-10");
             Rectangle inside = page.Controls[0].ClientRectangle;
             Assert.True(inside.Contains(grid.Bounds) && inside.Contains(UI.Find<PagerControl>(page, "pagerControl1").Bounds));
         }

@@ -24,7 +24,7 @@ public class RelationSearchTests
         return screen;
     }
 
-    private static System.Collections.Generic.List<string> Search(Control screen, string begin, string end)
+    internal static System.Collections.Generic.List<string> Search(Control screen, string begin, string end)
     {
         UI.Find<SpDateTimePicker>(screen, "dtBeginDate").Text = begin;
         UI.Find<SpDateTimePicker>(screen, "dtEndDate").Text = end;
