@@ -80,6 +80,7 @@ namespace MiveMex.SuperPass.Piats.UI
                 {
                     txtFilePath.Text = fbd.FileName;
                 }
+                fbd.Dispose();
 
             }
             catch (Exception ex)

@@ -76,7 +76,11 @@ namespace MiveMex.SuperPass.Piats.UI
                     // The status is set before GetOperatorRange, which receives the same table.
                     table[DrugCodeConst.STATUS] = "保存";
                     table[DrugCodeConst.GROUP] = _registerUI.piatsCodeRegUITableControl.GetOperatorRange(table);
-                    // Saves through row 0, the same row the fields were read from.
+                    table[DrugCodeConst.EffBg] = this.txtStartDate.Text;
+                    table[DrugCodeConst.EffEd] = this.txtEndDate.Text;
+                    table[DrugCodeConst.Cpnyapprovalbnocl] = this.txtRegNo.Text;
+                    // Saves through row 0, the same row the fields were read from, with this
+                    // dialog's dates and registration number.
                     _registerUI.piatsCodeRegUITableControl.UpdateCodeRegisterInfoTable(_registerUI.piatsCodeRegUITableControl.dgvRegInfo, 0, table);
                     // This dialog closes first. The register form closes only after the message is
                     // acknowledged.

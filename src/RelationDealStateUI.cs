@@ -200,7 +200,7 @@ namespace MiveMex.SuperPass.Piats.UI
             {
                 e.Cancel = true;
                 e.ThrowException = false;
-                string cellName = this.dgvRelectionInfo.CurrentCell.ColumnIndex.ToString();
+                string cellName = e.ColumnIndex.ToString();
                 string actionName = "datagridviewerror_註冊最終审批查詢關聯_dataError";
                 DataErrorLogHelper.GetDataErrorLog(this.dgvRelectionInfo.Name, cellName, actionName, e.Exception.ToString());
             }
@@ -261,12 +261,17 @@ namespace MiveMex.SuperPass.Piats.UI
         {
             try
             {
-                // A header double click (RowIndex -1) or a null ApplySeqNo throws and is only
-                // logged, so no detail opens.
+                // A header double click (RowIndex -1) opens nothing; a null ApplySeqNo throws and
+                // is only logged, so no detail opens.
+                if (e.RowIndex < 0)
+                {
+                    return;
+                }
                 string applySeqNo = this.dgvRelectionInfo.Rows[e.RowIndex].Cells["ApplySeqNo"].Value.ToString();
                 PiatsCodeRegRecordDetailUI piatsCodeRegRecordDetailUI = new PiatsCodeRegRecordDetailUI();
                 piatsCodeRegRecordDetailUI.ApplySeqNo = applySeqNo;
                 piatsCodeRegRecordDetailUI.ShowDialog();
+                piatsCodeRegRecordDetailUI.Dispose();
             }
             catch (Exception ex)
             {

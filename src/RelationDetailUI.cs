@@ -172,9 +172,9 @@ namespace MiveMex.SuperPass.Piats.UI
         private void MailProxy_RelationSend(MailSendEventArg arg)
         {
             string setMailResult = (arg.OpResult == OperationResult.Failed) ? "发送失败" : "已发送";
-            // The same notice is shown for success and failure. The result is kept in
-            // MailSendResult for whoever opened the form.
-            DialogResult dr = MessageBox.Show("本次发送信息将于下一个发送时间段发出！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            // A failed send shows "发送失败"; otherwise the mail goes out in the next send period. The
+            // result is kept in MailSendResult for whoever opened the form.
+            DialogResult dr = MessageBox.Show(arg.OpResult == OperationResult.Failed ? setMailResult : "本次发送信息将于下一个发送时间段发出！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             if (dr == DialogResult.OK)
             {

@@ -193,6 +193,7 @@ namespace MiveMex.SuperPass.Piats.UI
                 RelationDetailUI.Hashtable.Add("type", "cod");
                 RelationDetailUI.Hashtable.Add("ItemValue", list);
                 RelationDetailUI.ShowDialog();
+                RelationDetailUI.Dispose();
             }
             catch (Exception ex)
             {
@@ -225,7 +226,7 @@ namespace MiveMex.SuperPass.Piats.UI
             {
                 e.Cancel = true;
                 e.ThrowException = false;
-                string cellName = this.dgvRelectionInfo.CurrentCell.ColumnIndex.ToString();
+                string cellName = e.ColumnIndex.ToString();
                 string actionName = "datagridviewerror_註冊代碼查詢關聯_dataError";
                 DataErrorLogHelper.GetDataErrorLog(this.dgvRelectionInfo.Name, cellName, actionName, e.Exception.ToString());
             }
@@ -322,8 +323,8 @@ namespace MiveMex.SuperPass.Piats.UI
         {
             try
             {
-                // Nothing opens unless the grid is bound and has rows.
-                if (dgvRelectionInfo.DataSource != null && dgvRelectionInfo.Rows.Count>0)
+                // Nothing opens unless the grid is bound and a data row, not the header, is clicked.
+                if (dgvRelectionInfo.DataSource != null && dgvRelectionInfo.Rows.Count>0 && e.RowIndex >= 0)
                 {
                     RelationDetailUI RelationDetailUI = new RelationDetailUI(dt: null, row: null);
                     RelationDetailUI.Hashtable = new Hashtable();
@@ -331,6 +332,7 @@ namespace MiveMex.SuperPass.Piats.UI
                     // the edit button, which passes a list tagged "cod".
                     RelationDetailUI.Hashtable.Add("ItemValue", dgvRelectionInfo.Rows[e.RowIndex]);
                     RelationDetailUI.ShowDialog();                 
+                    RelationDetailUI.Dispose();
                 }
             }
             catch (Exception ex)

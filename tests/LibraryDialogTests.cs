@@ -39,6 +39,7 @@ public class LibraryDialogTests
         Assert.True(quick.IsDisposed && register.IsDisposed);
         Assert.Equal(new object[] { "保存", "H3301001" }, BizDrugClient.GetCodeRegisterDetail("R202611200001").Table.Rows[0].ItemArray
             .Where((value, index) => new[] { "STATUS", "GROUP" }.Contains(SuperPassData.Table("CODE_REG").Columns[index].ColumnName)));
+        Assert.Equal("2031-12-31", BizDrugClient.GetCodeRegisterDetail("R202611200001").Table.Rows[0]["EFF_ED"]);
     }
 
     [Fact]
@@ -80,5 +81,6 @@ public class LibraryDialogTests
         Assert.Equal(new[] { "80", "81", "82", "83", "84" }, parts.Select(part => UI.Find<Control>(form, part.Name).Text));
         Assert.All(parts, part => Assert.True(part.Visible && part.Left > input.lblTitle.Left));
         form.Close();
+        Assert.True(input.IsDisposed && input.txtCode_1.IsDisposed);
     }
 }

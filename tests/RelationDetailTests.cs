@@ -55,7 +55,7 @@ public class RelationDetailTests
     }
 
     [Fact]
-    public void OpenedAsRelationEditOpensItTheGridIsEmptyAndAnEmptyNoticeIsNotSent()
+    public void OpenedAsRelationEditOpensItTheGridIsEmptyAndAnEmptyOrUnknownNoticeIsNotSent()
     {
         RelationDetailUI form = new RelationDetailUI(dt: null, row: null);
         form.Show();
@@ -63,8 +63,10 @@ public class RelationDetailTests
         Grid(form).Rows.Add("国药准字H20260001", "", "", "", "", "", "", "", "");
         Assert.Equal(new[] { "发送操作失败！" }, UI.Modals(() => UI.Click(form, "btnUpload")));
         Assert.False(form.IsDisposed);
+        Grid(form).Rows[0].Cells["ActiveSeqNo"].Value = "N-unknown";
+        Assert.Equal(new[] { "发送失败" }, UI.Modals(() => UI.Click(form, "btnUpload")));
+        Assert.Equal(OperationResult.Failed, form.MailSendResult.OpResult);
         Assert.Equal(0, SuperPassData.Table("MAIL_QUEUE").Rows.Count);
-        form.Close();
     }
 
     [Fact]
