@@ -17,12 +17,10 @@ namespace MiveMex.SuperPass.Piats.UI
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RelationDataSet() {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected RelationDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
         }
         
@@ -30,7 +28,6 @@ namespace MiveMex.SuperPass.Piats.UI
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RelationFileDataTable RelationFile {
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return this.tableRelationFile;
             }
@@ -65,67 +62,55 @@ namespace MiveMex.SuperPass.Piats.UI
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void InitializeDerivedDataSet() {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override global::System.Data.DataSet Clone() {
             return default(global::System.Data.DataSet);
         }
 
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override bool ShouldSerializeTables() {
             return true;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override bool ShouldSerializeRelations() {
             return true;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             return default(global::System.Xml.Schema.XmlSchema);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void InitVars() {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void InitVars(bool initTable) {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitClass() {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool ShouldSerializeRelationFile() {
             return true;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
             return default(global::System.Xml.Schema.XmlSchemaComplexType);
         }
@@ -191,23 +176,19 @@ namespace MiveMex.SuperPass.Piats.UI
             private global::System.Data.DataColumn columnisDashuye;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public RelationFileDataTable() {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal RelationFileDataTable(global::System.Data.DataTable table) {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected RelationFileDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn fileNameColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnfileName;
                 }
@@ -215,7 +196,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn drugInfoColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columndrugInfo;
                 }
@@ -223,7 +203,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn packTypeColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnpackType;
                 }
@@ -231,7 +210,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn batchNoColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnbatchNo;
                 }
@@ -239,7 +217,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn packCountColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnpackCount;
                 }
@@ -247,7 +224,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn packUnitColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnpackUnit;
                 }
@@ -255,7 +231,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn resolveStateColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnresolveState;
                 }
@@ -263,7 +238,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn resolveDateColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnresolveDate;
                 }
@@ -271,7 +245,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn upStateColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnupState;
                 }
@@ -279,7 +252,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn detilWordColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columndetilWord;
                 }
@@ -287,7 +259,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn madeDateColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnmadeDate;
                 }
@@ -295,7 +266,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn validateDateColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnvalidateDate;
                 }
@@ -303,7 +273,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn workshopColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnworkshop;
                 }
@@ -311,7 +280,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn lineNameColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnlineName;
                 }
@@ -319,7 +287,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn lineManagerColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnlineManager;
                 }
@@ -327,7 +294,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn maxPackCountColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnmaxPackCount;
                 }
@@ -335,7 +301,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn cascadeColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columncascade;
                 }
@@ -343,7 +308,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn subTypeNoColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnsubTypeNo;
                 }
@@ -351,7 +315,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn numberColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnnumber;
                 }
@@ -359,7 +322,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn failReasonColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnfailReason;
                 }
@@ -367,7 +329,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn drugTypeColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columndrugType;
                 }
@@ -375,7 +336,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn lastModifyTimeColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnlastModifyTime;
                 }
@@ -383,7 +343,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn productModifyTimeColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnproductModifyTime;
                 }
@@ -391,7 +350,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn batchNumColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnbatchNum;
                 }
@@ -399,7 +357,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn prepnUnitDspColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnprepnUnitDsp;
                 }
@@ -407,7 +364,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn isDashuyeColumn {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.columnisDashuye;
                 }
@@ -416,7 +372,6 @@ namespace MiveMex.SuperPass.Piats.UI
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return 0;
                 }
@@ -424,7 +379,6 @@ namespace MiveMex.SuperPass.Piats.UI
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelationFileRow this[int index] {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return default(RelationFileRow);
                 }
@@ -454,89 +408,73 @@ namespace MiveMex.SuperPass.Piats.UI
             ///将 RelationFileRow 添加到 RelationFileRowDataTable。
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void AddRelationFileRow(RelationFileRow row) {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public RelationFileRow AddRelationFileRow(string fileName, string drugInfo, string packType, string batchNo, string packCount, string packUnit, string resolveState, string resolveDate, string upState, string detilWord, string madeDate, string validateDate, string workshop, string lineName, string lineManager, string maxPackCount, string cascade, string subTypeNo, string number, string failReason, string drugType, string lastModifyTime, string productModifyTime, string batchNum, string prepnUnitDsp, string isDashuye) {
                 return default(RelationFileRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return default(global::System.Collections.IEnumerator);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override global::System.Data.DataTable Clone() {
                 return default(global::System.Data.DataTable);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override global::System.Data.DataTable CreateInstance() {
                 return default(global::System.Data.DataTable);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public RelationFileRow NewRelationFileRow() {
                 return default(RelationFileRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return default(global::System.Data.DataRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override global::System.Type GetRowType() {
                 return default(global::System.Type);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void RemoveRelationFileRow(RelationFileRow row) {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 return null;
             }
@@ -551,13 +489,11 @@ namespace MiveMex.SuperPass.Piats.UI
             private global::System.Data.DataRowAction eventAction;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public RelationFileRowChangeEvent(RelationFileRow row, global::System.Data.DataRowAction action) {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelationFileRow Row {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return null;
                 }
@@ -565,7 +501,6 @@ namespace MiveMex.SuperPass.Piats.UI
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     return this.eventAction;
                 }

@@ -7,7 +7,6 @@ using MiveMex.SuperPass.Client;
 using MiveMex.SuperPass.Piats.Entity.Message.Relation;
 using MiveMex.SuperPass.UIModule.Frame;
 using MiveMex.SuperPass.Piats.Entity.Message;
-using System.Runtime.CompilerServices;
 using MiveMex.SuperPass.Piats.Common;
 using System.Text.RegularExpressions;
 using System.Collections;
@@ -34,7 +33,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <summary> 
         /// 清理所有正在使用的资源。
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -49,7 +47,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// 设计器支持所需的方法 - 不要使用代码编辑器修改
         /// 此方法的内容。
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -98,13 +95,11 @@ namespace MiveMex.SuperPass.Piats.UI
         }
         #endregion
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public RelationManageUI()
         {
             InitializeComponent();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (initFlag)
@@ -115,7 +110,6 @@ namespace MiveMex.SuperPass.Piats.UI
 
         #region 页面加载查询处理
         //加载页面
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void tabControlSelected()
         {
             //每个页面只在首次选中时初始化
@@ -132,7 +126,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <summary>
         /// 初始化窗体
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Init()
         {
             InitControl();
@@ -144,13 +137,11 @@ namespace MiveMex.SuperPass.Piats.UI
         /// 初始化窗体
         /// </summary>
         /// <param name="Parameter"></param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Init(object[] Parameter)
         {
             Init();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitControl()
         {
             AddPage(tabPageEdit, new RelationEditUI());
@@ -203,7 +194,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <param name="count"></param>
         /// <param name="unit"></param>
         /// <returns></returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool ParseSpec(string spec,out string count,out string unit) 
         {
             // Both outputs are cleared first so every path leaves them assigned, even when the
@@ -249,7 +239,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <param name="doc"></param>
         /// <param name="err"></param>
         /// <returns></returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool FormatCheck3(Document doc, out string err) 
         {
             err = null;  
@@ -264,7 +253,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <param name="resCodes"></param>
         /// <param name="err"></param>
         /// <returns></returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool CheckPkgRatio(Hashtable ht, string cascade, DocumentEventsEventRelationBatch batch,
             productListProductSubTypeResProdCodes resCodes, out string err) { err = null; return true; }
 
@@ -276,7 +264,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <param name="resCodes"></param>
         /// <param name="err"></param>
         /// <returns></returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool CheckPkg(Hashtable ht, string cascade, DocumentEventsEventRelationBatch batch,
             productListProductSubTypeResProdCodes resCodes, out string err) { err = null; return true; }
 
@@ -289,7 +276,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <param name="resCodes"></param>
         /// <param name="err"></param>
         /// <returns></returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool CheckCode(Hashtable ht, string cascade, DocumentEventsEventRelationBatch batch,
             productListProductSubTypeResProdCodes resCodes, out string err) { err = null; return true; }
 
@@ -336,7 +322,6 @@ namespace MiveMex.SuperPass.Piats.UI
         private SpButton btnClose;
         private string _result;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -351,7 +336,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// 设计器支持所需的方法 - 不要使用代码编辑器修改
         /// 此方法的内容。
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -399,19 +383,16 @@ namespace MiveMex.SuperPass.Piats.UI
         }
         #endregion
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public PiatsCodeOperatorResult()
         {
             InitializeComponent();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void PiatsCodeOperatorResult_Load(object sender, EventArgs e)
         {
             txtResult.Text = _result;
@@ -419,9 +400,7 @@ namespace MiveMex.SuperPass.Piats.UI
 
         public string Result
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _result; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _result = value; }
         }
     }
