@@ -25,8 +25,8 @@ namespace MiveMex.SuperPass.Piats.UI
         private void PiatsCodeQuickRegisterUI_Load(object sender, EventArgs e)
         {
             //页面宽高设置
-            float dpimodelwidth = Convert.ToSingle(CommonConfig.AnnualizedSvrConfig.DpiModelWidth);
-            float dpimodelheight = Convert.ToSingle(CommonConfig.AnnualizedSvrConfig.DpiModelHeight);
+            float dpimodelwidth = Convert.ToSingle(CommonConfig.SuperPassSvrConfig.DpiModelWidth);
+            float dpimodelheight = Convert.ToSingle(CommonConfig.SuperPassSvrConfig.DpiModelHeight);
             // The form only grows to the configured size and is never shrunk.
             if (dpimodelwidth > this.Width)
             {

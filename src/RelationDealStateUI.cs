@@ -25,7 +25,7 @@ namespace MiveMex.SuperPass.Piats.UI
         {
             DataGridViewDesigner _designer = new DataGridViewDesigner();
             _designer.InitDataGridViewRelationDealState(dgvRelectionInfo);
-            Font font = new Font(this.Font.FontFamily, CommonConfig.PiaPiaSvrConfig.DpiModelSMALL);
+            Font font = new Font(this.Font.FontFamily, CommonConfig.SuperPassSvrConfig.DpiModelSMALL);
             dgvRelectionInfo.ColumnHeadersDefaultCellStyle.Font = font;
             dgvRelectionInfo.DefaultCellStyle.Font = font;
             btnDealRelation.Enabled = false;

@@ -45,7 +45,7 @@ namespace MiveMex.SuperPass.Piats.UI
             _designer.InitDataGridViewCodeRegList(dgvRelectionInfo);
             // One font size from the server config is used for both the headers and the cells, so
             // the two stay the same size.
-            Font font = new Font(this.Font.FontFamily, CommonConfig.PiaPiaSvrConfig.DpiModelSMALL);
+            Font font = new Font(this.Font.FontFamily, CommonConfig.SuperPassSvrConfig.DpiModelSMALL);
             dgvRelectionInfo.ColumnHeadersDefaultCellStyle.Font = font;
             dgvRelectionInfo.DefaultCellStyle.Font = font;
             btnRelationEdit.Enabled = false;

@@ -12,16 +12,8 @@ namespace MiveMex.SuperPass.Piats.Common
         {
             public static string EntName { get { return ConfigurationManager.AppSettings["EntName"]; } }
             public static string EntCode { get { return ConfigurationManager.AppSettings["EntCode"]; } }
-        }
-
-        public static class AnnualizedSvrConfig
-        {
             public static string DpiModelWidth { get { return ConfigurationManager.AppSettings["DpiModelWidth"]; } }
             public static string DpiModelHeight { get { return ConfigurationManager.AppSettings["DpiModelHeight"]; } }
-        }
-
-        public static class PiaPiaSvrConfig
-        {
             /// <summary>
             /// 列表字号
             /// </summary>
