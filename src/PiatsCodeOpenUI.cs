@@ -41,18 +41,18 @@ namespace MiveMex.SuperPass.Piats.UI
                 drpdwndtHospName.Enabled = false;
                     dtCodeOpenResult.Rows.Add(CommonConfig.SuperPassSvrConfig.EntName, CommonConfig.SuperPassSvrConfig.EntCode);
 
-                DataTable forexData = HelpService.QueryCommonControlInfo().Table;
-                int total = forexData.Rows.Count;
+                DataTable controlInfo = HelpService.QueryCommonControlInfo().Table;
+                int total = controlInfo.Rows.Count;
                 // Column 1 is the key and column 2 the value. ISFACTOR fills cmrFocus. If a key
                 // appears more than once, the later row wins.
                 for (int i = 0; i < total; i++)
                 {
-                    if (forexData.Rows[i][1].ToString() == "ISDEVELOP")
-                        cmrDevelop.Text = forexData.Rows[i][2].ToString();
-                    if (forexData.Rows[i][1].ToString() == "FACTOR")
-                        cmrFactor.Text = forexData.Rows[i][2].ToString();
-                    if (forexData.Rows[i][1].ToString() == "ISFACTOR")
-                        cmrFocus.Text = forexData.Rows[i][2].ToString();
+                    if (controlInfo.Rows[i][1].ToString() == "ISDEVELOP")
+                        cmrDevelop.Text = controlInfo.Rows[i][2].ToString();
+                    if (controlInfo.Rows[i][1].ToString() == "FACTOR")
+                        cmrFactor.Text = controlInfo.Rows[i][2].ToString();
+                    if (controlInfo.Rows[i][1].ToString() == "ISFACTOR")
+                        cmrFocus.Text = controlInfo.Rows[i][2].ToString();
                 }
             }
             catch (Exception ex)
@@ -74,13 +74,13 @@ namespace MiveMex.SuperPass.Piats.UI
         {
             try
             {
-                OpenFileDialog fbd = new OpenFileDialog();
-                fbd.Filter = "Excel文件|*.xls|Excel文件|*.xlsx";
-                if (fbd.ShowDialog() == DialogResult.OK)
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.Filter = "Excel文件|*.xls|Excel文件|*.xlsx";
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    txtFilePath.Text = fbd.FileName;
+                    txtFilePath.Text = openFileDialog.FileName;
                 }
-                fbd.Dispose();
+                openFileDialog.Dispose();
 
             }
             catch (Exception ex)

@@ -64,7 +64,7 @@ namespace MiveMex.SuperPass.Piats.UI
                     //如果文件通知状态为数据已下载，并且审批通知状态不为 0-新增；2-修改；4-数据不完整 则操作按钮不可见
                     if (ds.Tables[0].Rows[0]["FileNoticeState"].ToString() == noticeConst.DOWNLOAD &&
                         ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.ZERO &&
-                         ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.YES &&
+                         ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.TWO &&
                          ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.FOUR
                         )
                     {
@@ -76,9 +76,9 @@ namespace MiveMex.SuperPass.Piats.UI
                     }
 
                     //如果审批通知标识状态不为0-新增；2-修改；4-数据不完整时，添加按钮不可见
-                    if (ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != "0"
-                    && ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != "2"
-                    && ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != "4")
+                    if (ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.ZERO
+                    && ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.TWO
+                    && ds.Tables[0].Rows[0]["ActiveFileNoticeState"].ToString() != nomalConst.FOUR)
                     {
                         this.btnUpload.Visible = false;
                     }

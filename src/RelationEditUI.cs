@@ -188,12 +188,12 @@ namespace MiveMex.SuperPass.Piats.UI
                 }
                 // The dialog gets type "cod" and a list of object[] rows in the column order built
                 // by GetSelectedList.
-                RelationDetailUI RelationDetailUI = new RelationDetailUI(dt: null, row: null);
-                RelationDetailUI.Hashtable = new Hashtable();
-                RelationDetailUI.Hashtable.Add("type", "cod");
-                RelationDetailUI.Hashtable.Add("ItemValue", list);
-                RelationDetailUI.ShowDialog();
-                RelationDetailUI.Dispose();
+                RelationDetailUI relationDetailUI = new RelationDetailUI(dt: null, row: null);
+                relationDetailUI.Hashtable = new Hashtable();
+                relationDetailUI.Hashtable.Add("type", "cod");
+                relationDetailUI.Hashtable.Add("ItemValue", list);
+                relationDetailUI.ShowDialog();
+                relationDetailUI.Dispose();
             }
             catch (Exception ex)
             {
@@ -326,13 +326,13 @@ namespace MiveMex.SuperPass.Piats.UI
                 // Nothing opens unless the grid is bound and a data row, not the header, is clicked.
                 if (dgvRelectionInfo.DataSource != null && dgvRelectionInfo.Rows.Count>0 && e.RowIndex >= 0)
                 {
-                    RelationDetailUI RelationDetailUI = new RelationDetailUI(dt: null, row: null);
-                    RelationDetailUI.Hashtable = new Hashtable();
+                    RelationDetailUI relationDetailUI = new RelationDetailUI(dt: null, row: null);
+                    relationDetailUI.Hashtable = new Hashtable();
                     // The whole grid row is passed under "ItemValue" with no "type" key, unlike
                     // the edit button, which passes a list tagged "cod".
-                    RelationDetailUI.Hashtable.Add("ItemValue", dgvRelectionInfo.Rows[e.RowIndex]);
-                    RelationDetailUI.ShowDialog();                 
-                    RelationDetailUI.Dispose();
+                    relationDetailUI.Hashtable.Add("ItemValue", dgvRelectionInfo.Rows[e.RowIndex]);
+                    relationDetailUI.ShowDialog();                 
+                    relationDetailUI.Dispose();
                 }
             }
             catch (Exception ex)

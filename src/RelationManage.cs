@@ -182,7 +182,7 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <summary>
         /// Built once and shared by every call. Matching on a shared Regex instance is thread-safe.
         /// </summary>
-        private static Regex regex20 = new Regex(REGEX_CODE);
+        private static Regex regexCode = new Regex(REGEX_CODE);
         private static Regex regexPkg = new Regex(PKG_CODE);
 
         private static Regex regexPkgParse = new Regex(PKG_CODE_GET); 
@@ -239,7 +239,7 @@ namespace MiveMex.SuperPass.Piats.UI
         /// <param name="doc"></param>
         /// <param name="err"></param>
         /// <returns></returns>
-        public static bool FormatCheck3(Document doc, out string err) 
+        public static bool FormatCheck(Document doc, out string err) 
         {
             err = null;  
             return true;

@@ -57,7 +57,7 @@ namespace MiveMex.SuperPass.Piats.Common
     public static class nomalConst
     {
         public const string ZERO = "0";
-        public const string YES = "2";
+        public const string TWO = "2";
         public const string FOUR = "4";
     }
 }
