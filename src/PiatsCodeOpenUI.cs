@@ -98,7 +98,6 @@ namespace MiveMex.SuperPass.Piats.UI
         /// </summary>
         private void btnCodeOpen_Click(object sender, EventArgs e)
         {
-            int i = 0;
             DialogResult dr;
             //文件路径为空，提示并返回
             if (this.txtFilePath.Text.Trim() == "")
@@ -145,7 +144,7 @@ namespace MiveMex.SuperPass.Piats.UI
                                                           maskedTxRemSubmitMobile.Text, txtRemSubmitUserCode.Text, txtRemSubmitUserName.Text, maskedTxRemSubmitUserTel.Text, "",
                                                           "", cmbDownFlag.Text, txtYearNo.Text, txtPageNo.Text, txtRowsPerPage.Text,
                                                           cmrDevelop.Text, cmrFactor.Text, cmrFocus.Text, txtCode.Text, dtpCodeOpen.Value, txtFileType.Text, drpdwndtHospName.Text);
-                dr = MessageBox.Show("数据已导入成功，请查询审批进度！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("数据已导入成功，请查询审批进度！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {

@@ -72,8 +72,7 @@ namespace MiveMex.SuperPass.Piats.UI
         }
         private void ShowDetail()
         {
-            DataTable dt = null;
-            dt = BizDrugClient.GetCodeRegisterDetail(this.ApplySeqNo).Table;
+            DataTable dt = BizDrugClient.GetCodeRegisterDetail(this.ApplySeqNo).Table;
             // With no rows, every field keeps its previous text.
             if (dt.Rows.Count > 0)
             {

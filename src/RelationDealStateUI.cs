@@ -61,17 +61,16 @@ namespace MiveMex.SuperPass.Piats.UI
             UiBillListOpResultDataSet data = BizDrugClient.GetCodeRegInfo(beginDate, endDate, regNo, status, drugTradeName, drugName
                , txtDrugRegNo.Text, txtPharmName.Text, txtEntType.Text, txtSpec.Text, txtDosageForm.Text
                , 0, 50);
-            DialogResult dr;
             if (data.Result == OperationResult.Failed)
             {
-                dr = MessageBox.Show("操作失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("操作失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else if (data.Result == OperationResult.Success)
             {
                 // An empty result leaves the previous table bound, so older rows stay visible.
                 if (data.Table.Rows.Count == 0)
                 {
-                    dr = MessageBox.Show("没有找到相关记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("没有找到相关记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
@@ -229,16 +228,15 @@ namespace MiveMex.SuperPass.Piats.UI
             UiBillListOpResultDataSet data = BizDrugClient.GetCodeRegInfo(beginDate, endDate, regNo, status, drugTradeName, drugName
                 , txtDrugRegNo.Text, txtPharmName.Text, txtEntType.Text, txtSpec.Text, txtDosageForm.Text
                ,(arg.PageIndex - 1)*arg.PageSize, arg.PageSize);
-            DialogResult dr;
             if (data.Result == OperationResult.Failed)
             {
-                dr = MessageBox.Show("操作失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("操作失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else if (data.Result == OperationResult.Success)
             {
                 if (data.Table.Rows.Count == 0)
                 {
-                    dr = MessageBox.Show("没有找到相关记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("没有找到相关记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {

@@ -98,10 +98,9 @@ namespace MiveMex.SuperPass.Piats.UI
             UiBillListOpResultDataSet data = BizDrugClient.GetCodeRegInfo(beginDate, endDate, regNo, status, drugTradeName, drugName
                 , txtDrugRegNo.Text, txtPharmName.Text, txtEntType.Text, txtSpec.Text, txtDosageForm.Text
                 , 0, 50);
-            DialogResult dr;
             if (data.Result == OperationResult.Failed)
             {
-                dr = MessageBox.Show("操作失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("操作失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else if (data.Result == OperationResult.Success)
             {
@@ -109,7 +108,7 @@ namespace MiveMex.SuperPass.Piats.UI
                 // earlier search stay on screen.
                 if (data.Table.Rows.Count == 0)
                 {
-                    dr = MessageBox.Show("没有找到相关记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("没有找到相关记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
@@ -261,16 +260,15 @@ namespace MiveMex.SuperPass.Piats.UI
             UiBillListOpResultDataSet data = BizDrugClient.GetCodeRegInfo(beginDate, endDate, regNo, status, drugTradeName, drugName
                 , txtDrugRegNo.Text, txtPharmName.Text, txtEntType.Text, txtSpec.Text, txtDosageForm.Text
                 , (arg.PageIndex - 1) * arg.PageSize, arg.PageSize);
-            DialogResult dr;
             if (data.Result == OperationResult.Failed)
             {
-                dr = MessageBox.Show("操作失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("操作失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else if (data.Result == OperationResult.Success)
             {
                 if (data.Table.Rows.Count == 0)
                 {
-                    dr = MessageBox.Show("没有找到相关记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("没有找到相关记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
