@@ -171,10 +171,10 @@ namespace MiveMex.SuperPass.Piats.UI
         }
         private void MailProxy_RelationSend(MailSendEventArg arg)
         {
-            string setMailResult = (arg.OpResult == OperationResult.Failed) ? "发送失败" : "已发送";
+            string setMailResult = (arg.OpResult == OperationResult.Failed) ? "发送失败" : "本次发送信息将于下一个发送时间段发出！";
             // A failed send shows "发送失败"; otherwise the mail goes out in the next send period. The
             // result is kept in MailSendResult for whoever opened the form.
-            DialogResult dr = MessageBox.Show(arg.OpResult == OperationResult.Failed ? setMailResult : "本次发送信息将于下一个发送时间段发出！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            DialogResult dr = MessageBox.Show(setMailResult, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             if (dr == DialogResult.OK)
             {
